@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnityEngine.Advertisements;
-using UnityEngine.UI;
 
 public class MenuMode : MonoBehaviour {
     public string c1, c2, local, ve;

@@ -1,4 +1,4 @@
-// Plain stand-in for Unity, its UI and Ads packages: engine calls print a line.
+// Plain stand-in for Unity: engine calls print a line.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,5 +25,3 @@ namespace UnityEngine.SceneManagement {
         public static void LoadScene(string sceneName) => Console.WriteLine($"LoadScene {sceneName}");
     }
 }
-namespace UnityEngine.UI { class Button { } }
-namespace UnityEngine.Advertisements { class Advertisement { } }
